@@ -1,0 +1,21 @@
+// Stands in for the Google Mobile Ads plug-in, which needs a phone and an ad network: prints what it is asked to do.
+using System;
+
+namespace GoogleMobileAds.Api {
+	public class InterstitialAd {
+		public event EventHandler<EventArgs> AdLoaded;
+		public InterstitialAd (string adUnitId) {}
+		public void LoadAd (AdRequest request) { Console.WriteLine("interstitial loaded"); }
+		public void Show () { Console.WriteLine("interstitial shown"); }
+		public void Destroy () { Console.WriteLine("interstitial destroyed"); }
+	}
+
+	public class BannerView {}
+
+	public class AdRequest {
+		public class Builder {
+			public Builder AddTestDevice (string deviceId) { return this; }
+			public AdRequest Build () { return new AdRequest(); }
+		}
+	}
+}
