@@ -39,6 +39,9 @@ public class AdsScript : MonoBehaviour {
 	
 	public void ShowBanner () 
 	{
+		BannerAd = new BannerView("ca-app-pub-0000000000000000/0000000000", AdSize.Banner, AdPosition.Bottom);
+		request1 = new AdRequest.Builder().AddTestDevice("TEST_DEVICE_ID_PLACEHOLDER").Build();
+		BannerAd.LoadAd(request1);
 	}
 
 	public void RequestInterstetials () 
@@ -62,6 +65,7 @@ public class AdsScript : MonoBehaviour {
 
 	public void showBanner ()
 	{
+		ShowBanner ();
 	}
 
 	void Update ()

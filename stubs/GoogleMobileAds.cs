@@ -10,7 +10,13 @@ namespace GoogleMobileAds.Api {
 		public void Destroy () { Console.WriteLine("interstitial destroyed"); }
 	}
 
-	public class BannerView {}
+	public class BannerView {
+		public BannerView (string adUnitId, AdSize adSize, AdPosition position) {}
+		public void LoadAd (AdRequest request) { Console.WriteLine("banner loaded"); }
+	}
+
+	public enum AdSize { Banner }
+	public enum AdPosition { Bottom }
 
 	public class AdRequest {
 		public class Builder {
