@@ -1,9 +1,9 @@
-// Stands in for the Google Mobile Ads plug-in, which needs a phone and an ad network: prints what it is asked to do.
+// Stands in for the Google Mobile Ads plug-in: prints what it is asked to do.
 using System;
 
 namespace GoogleMobileAds.Api {
 	public class InterstitialAd {
-		public event EventHandler<EventArgs> AdLoaded;
+		public event EventHandler AdLoaded;
 		public InterstitialAd (string adUnitId) {}
 		public void LoadAd (AdRequest request) { Console.WriteLine("interstitial loaded"); }
 		public void Show () { Console.WriteLine("interstitial shown"); }

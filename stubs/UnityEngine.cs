@@ -18,7 +18,7 @@ namespace UnityEngine {
 		public static void print (object message) { Console.WriteLine(message); }
 		public void SendMessage (string methodName)
 		{
-			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 }
