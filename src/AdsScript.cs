@@ -27,6 +27,7 @@ public class AdsScript : MonoBehaviour {
 	//Singleton
 	void Awake ()
 	{
+		if (Instance != this) { Destroy (gameObject); return; }
 		// Keeps this object, and the interstitial it holds, alive across scene loads.
 		DontDestroyOnLoad (gameObject);
 	}
@@ -54,7 +55,7 @@ public class AdsScript : MonoBehaviour {
 
 	public void Handleadloaded(System.Object sender,EventArgs arg)
 	{
-		loaded = false;
+		loaded = true;
 	}
 	
 	public void showinterstitial ()
@@ -76,6 +77,6 @@ public class AdsScript : MonoBehaviour {
 	{
 		print("banner destroyed");
 		// Releases the interstitial when this object is destroyed.
-		interstitial.Destroy();
+		interstitial?.Destroy();
 	}
 }

@@ -8,6 +8,7 @@ namespace UnityEngine {
 		private static List<Object> scene = new();
 		public Object () { scene.Add(this); }
 		public static Object FindObjectOfType (Type type) { return scene.Find(type.IsInstanceOfType); }
+		public static void Destroy (Object obj) {}
 		public static void DontDestroyOnLoad (Object target) { Console.WriteLine("kept across scene loads: " + target.GetType().Name); }
 	}
 
