@@ -49,7 +49,7 @@ public class AdsScript : MonoBehaviour {
 	{
 		interstitial = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
 		request = new AdRequest.Builder().AddTestDevice("TEST_DEVICE_ID_PLACEHOLDER").Build();
-		interstitial.LoadAd(request	);
+		interstitial.LoadAd(request);
 		interstitial.AdLoaded += Handleadloaded;
 	}
 
